@@ -59,7 +59,7 @@ namespace MicArrayControl
             }
             catch (Exception)
             {            
-                // Rethrows to the caller. In SetChannel, the empty catch there ends the call.
+                // Rethrows to the caller. SetChannel rethrows it in turn.
                 throw;
             }
  
@@ -80,8 +80,8 @@ namespace MicArrayControl
         
         /// <summary>
         /// Stores the channel bit first, then updates the picture and sends the byte. A channel
-        /// outside 0–7 makes Set throw, and the empty catch ends the call with nothing shown or
-        /// sent. A failure while sending also ends here and is not reported to the caller.
+        /// outside 0–7 makes Set throw, and the call ends with nothing shown or sent. A failure
+        /// while sending is rethrown to the caller.
         /// </summary>
         public void SetChannel(int chNumber, bool state)
         {
@@ -418,7 +418,7 @@ namespace MicArrayControl
             }
             catch (Exception)
             {
-
+                throw;
 
             }
         }

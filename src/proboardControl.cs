@@ -66,7 +66,7 @@ namespace MicArrayControl
 
         /// <summary>
         /// Writes pinNum as the output state byte in the same five-byte frame that initialisation
-        /// uses. Any write error is swallowed, so a failed command is silent.
+        /// uses. A write error is rethrown to the caller.
         /// </summary>
         public void pinControl(byte pinNum)
         {
@@ -88,6 +88,7 @@ namespace MicArrayControl
             }
             catch (Exception ex)
             {
+                throw;
             }
             return;
         }

@@ -93,7 +93,7 @@ namespace MicArrayControl
         }
 
         [Fact]
-        public void SetChannelSendsTheWholeByteAndNothingForAnUnknownChannel()
+        public void SetChannelSendsTheWholeByteAndReportsAnUnknownChannelOrAFailedWrite()
         {
             MicrophoneArrayInterface control = new MicrophoneArrayInterface();
             control.openPort();
@@ -102,11 +102,13 @@ namespace MicArrayControl
                 // Without a window handle or console mode the bit is stored but not sent.
                 control.SetChannel(1, true);
                 control.consoleMode = true;
-                control.SetChannel(8, true);
+                Assert.Throws<ArgumentOutOfRangeException>(() => control.SetChannel(8, true));
                 control.SetChannel(2, true);
             });
             control.closePort();
             Assert.Equal(States(0x06), frames);
+            // A write to the closed port fails, and the failure reaches the caller.
+            Assert.Throws<InvalidOperationException>(() => control.SetChannel(3, true));
         }
     }
 }
