@@ -60,6 +60,7 @@ namespace MicArrayControl
             }
             catch (Exception ex)
             {
+                throw;
             }
             return;
         }
@@ -129,6 +130,7 @@ namespace MicArrayControl
             }
             catch (Exception ex)
             {
+                throw;
             }
             return;
         }
