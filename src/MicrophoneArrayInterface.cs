@@ -13,7 +13,7 @@ namespace MicArrayControl
         /// One bit per channel, indexed 0–7. The bit index is the channel number, so channel n is
         /// bit n of the byte sent to the board.
         /// </summary>
-        private BitArray CONTROlBITS = new BitArray(8);
+        private BitArray controlBits = new BitArray(8);
 
         public MicrophoneArrayInterface()
         {
@@ -44,10 +44,10 @@ namespace MicArrayControl
             
             try
             {
-                lock(CONTROlBITS)
+                lock(controlBits)
                 {
                 byte[] outputByte = new byte[1];
-                outputByte = BitArrayToByteArray(CONTROlBITS);
+                outputByte = BitArrayToByteArray(controlBits);
                 byte a = outputByte[0];
                 // "X" has no padding, so the label reads "0x5", not "0x05". With all channels on
                 // it reads "0xFF".
@@ -89,7 +89,7 @@ namespace MicArrayControl
             {
                 // The bit is stored before any handle or mode check. A call that sends nothing
                 // still changes the bit, and it goes out with the next send.
-                CONTROlBITS.Set(chNumber, state);
+                controlBits.Set(chNumber, state);
 
                 if (chNumber == 0)
                 {
