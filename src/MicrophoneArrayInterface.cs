@@ -31,8 +31,7 @@ namespace MicArrayControl
             byte mask = 0xff;
 
 
-            byte dim = (byte)(inputByte ^ mask);
-            return dim;
+            return (byte)(inputByte ^ mask);
         }
         public UInt32 thepins { get; set; }
         /// <summary>
@@ -46,9 +45,7 @@ namespace MicArrayControl
             {
                 lock(controlBits)
                 {
-                byte[] outputByte = new byte[1];
-                outputByte = BitArrayToByteArray(controlBits);
-                byte a = outputByte[0];
+                byte a = BitArrayToByteArray(controlBits)[0];
                 // "X" has no padding, so the label reads "0x5", not "0x05". With all channels on
                 // it reads "0xFF".
                 label10.Text = "0x" + a.ToString("X");
