@@ -154,7 +154,7 @@ namespace MicArrayControl
             Guid comPortsClassGuid = PInvoke.GUID_DEVCLASS.GUID_DEVCLASS_PORTS;
             UInt32 index = 0;
             UInt32 requiredSize = 300;
-            byte[] PropertyValueBuffer = new byte[300];
+            byte[] PropertyValueBuffer = new byte[requiredSize];
             UInt32 ReturnLength = 0;
             UInt32 PropertyRegDataType = 0;
             PInvoke.SP_DEVINFO_DATA oDevInfoData = new PInvoke.SP_DEVINFO_DATA();
